@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using ProfileScreenInfo;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 

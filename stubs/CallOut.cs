@@ -41,7 +41,6 @@ namespace Plf.Ramco.WebCallout.Interface
 
         object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems);
         object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems);
-        object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex);
 
         bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems);
         bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
