@@ -2549,7 +2549,7 @@ namespace ProfileScreenInfo
             }
         }
 
-        #region AsyncPerfromTask
+        #region AsyncPerformTask
 
         /// <summary>
         /// The asynchronous hooks have no try/catch and record nothing. Each returns true so that

@@ -2064,7 +2064,7 @@ namespace ProfileScreenInfo
             catch (Exception ex1)
             {
                 FillMessageObject("acvwpninfoent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
-                throw new Exception(ex1.Message, (ex1));
+                throw new Exception(ex1.Message, ex1);
             }
         }
         #endregion GetTaskData_ErrHdlr
@@ -2174,7 +2174,7 @@ namespace ProfileScreenInfo
             catch (Exception ex1)
             {
                 FillMessageObject("acvwpninfoent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
-                throw new Exception(ex1.Message, (ex1));
+                throw new Exception(ex1.Message, ex1);
             }
 
             return true;
