@@ -12,7 +12,8 @@ namespace ProfileScreenInfo.Example
 {
     /// <summary>
     /// Does the host's part: opens a request context with a session that holds the session manager,
-    /// creates each screen callout, calls the hooks of every job and prints what they answer.
+    /// creates each screen callout, calls the hooks of every stage of a request and prints what they
+    /// answer.
     /// </summary>
     public static class Program
     {
@@ -24,10 +25,10 @@ namespace ProfileScreenInfo.Example
             object[] arrCallOuts = { new acvwpninfovw(), new ScreenInfoObject(), new ScreenDataCallouts(), new ProfileScreenLogic() };
             foreach (object oCallOut in arrCallOuts)
             {
-                RunJobs(oCallOut.GetType().Name, (IILBO)oCallOut, (IContext)oCallOut, (IIlboCallOut)oCallOut);
+                CallHooks(oCallOut.GetType().Name, (IILBO)oCallOut, (IContext)oCallOut, (IIlboCallOut)oCallOut);
             }
 
-            // Job 9: the error path of ProfileScreenLogic, on a null id.
+            // The error path of ProfileScreenLogic, on a null id.
             ProfileScreenLogic oLogic = new ProfileScreenLogic();
             Report("ProfileScreenLogic GetControl(null)", () => ((IILBO)oLogic).GetControl(null));
             Report("ProfileScreenLogic GetDataItem_Start(null)", () =>
@@ -55,7 +56,7 @@ namespace ProfileScreenInfo.Example
             return oContext;
         }
 
-        private static void RunJobs(string sScreen, IILBO ilbo, IContext context, IIlboCallOut callOut)
+        private static void CallHooks(string sScreen, IILBO ilbo, IContext context, IIlboCallOut callOut)
         {
             Dictionary<string, object> htContextItems = new Dictionary<string, object>();
             XmlDocument xmlScreen = new XmlDocument();
@@ -63,7 +64,7 @@ namespace ProfileScreenInfo.Example
             XmlNode nodeScreenInfo = xmlScreen.DocumentElement;
             string sTargetURL;
 
-            // 1. Screen load
+            // Screen load
             Show(sScreen, "Constructor_Start", callOut.Constructor_Start(ref htContextItems));
             Show(sScreen, "Constructor_End", callOut.Constructor_End(ref htContextItems));
             Show(sScreen, "PreProcess1", ilbo.PreProcess1());
@@ -72,16 +73,16 @@ namespace ProfileScreenInfo.Example
             ilbo.ResetControls();
             Show(sScreen, "ResetControls");
 
-            // 2. Control lookup
+            // Control lookup
             Show(sScreen, "GetControl", ilbo.GetControl("txtName"));
 
-            // 3. Data items
+            // Data items
             ilbo.SetDataItem("lnkProfile", "name", 1, "Ada");
             Show(sScreen, "SetDataItem");
             Show(sScreen, "GetDataItem", ilbo.GetDataItem("lnkProfile", "name", 1));
             Show(sScreen, "GetDataItemInstances", ilbo.GetDataItemInstances("lnkProfile", "name"));
 
-            // 4. Screen and task data
+            // Screen and task data
             ilbo.GetScreenData("main", nodeScreenInfo);
             Show(sScreen, "GetScreenData", nodeScreenInfo.OuterXml);
             ilbo.UpdateScreenData("main", nodeScreenInfo);
@@ -90,10 +91,10 @@ namespace ProfileScreenInfo.Example
             Show(sScreen, "GetTaskData", nodeScreenInfo.OuterXml);
             Show(sScreen, "GetDisplayURL", ilbo.GetDisplayURL("main"));
 
-            // 5. Global variables
+            // Global variables
             Show(sScreen, "GetVariable", ilbo.GetVariable("ouinstance"));
 
-            // 6. Context values
+            // Context values
             context.SetContextValue("language", "en");
             Show(sScreen, "SetContextValue");
             Show(sScreen, "GetContextValue", context.GetContextValue("language"));
@@ -101,7 +102,7 @@ namespace ProfileScreenInfo.Example
             Show(sScreen, "GetContextValue_Start", callOut.GetContextValue_Start(ref sContextName, ref htContextItems));
             Show(sScreen, "GetContextValue_End", callOut.GetContextValue_End(ref sContextName, ref htContextItems));
 
-            // 7. Task execution
+            // Task execution
             Show(sScreen, "PerformTask", ilbo.PerformTask("btnSave", "click", "", out sTargetURL), sTargetURL);
             IContext ISMContext = context;
             ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
@@ -117,7 +118,7 @@ namespace ProfileScreenInfo.Example
             Show(sScreen, "BeginPerformTask_Start", callOut.BeginPerformTask_Start(null, new VWRequestState(), ref htContextItems));
             Show(sScreen, "EndPerformTask_End", callOut.EndPerformTask_End(null, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 
-            // 8. Service execution
+            // Service execution
             string sServiceName = "prf_save_svc";
             IAsyncResult ar = null;
             Show(sScreen, "ExecuteService_Start", callOut.ExecuteService_Start(ref sServiceName), sServiceName);

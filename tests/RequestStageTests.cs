@@ -11,10 +11,10 @@ using Xunit;
 namespace ProfileScreenInfo.Tests
 {
     /// <summary>
-    /// One test a job, each over the four screen callouts, called through their interfaces in a
-    /// request context set up as the host example does.
+    /// One test a stage of a request, each over the four screen callouts, called through their
+    /// interfaces in a request context set up as the host example does.
     /// </summary>
-    public class ScreenJobTests
+    public class RequestStageTests
     {
         public static IEnumerable<object[]> Screens()
         {
@@ -27,7 +27,7 @@ namespace ProfileScreenInfo.Tests
         private readonly SessionManager oSessionManager = new SessionManager();
         private Dictionary<string, object> htContextItems = new Dictionary<string, object>();
 
-        public ScreenJobTests()
+        public RequestStageTests()
         {
             HttpContext.Current = Program.OpenRequest(oSessionManager);
         }
